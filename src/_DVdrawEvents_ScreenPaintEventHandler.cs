@@ -1,0 +1,11 @@
+namespace LordeNo
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Takes no arguments.
+    /// </summary>
+    [ComVisible(false), TypeLibType(0x10)]
+    public delegate void _DVdrawEvents_ScreenPaintEventHandler();
+}
