@@ -103,7 +103,7 @@ namespace LordeNo
                 ok = ver < VdConstFileVer.R2000;
             };
             _DVdrawEvents_GetPasswordEventHandler password = (ref string name, ref string pass, ref short c) => pass = "secret of " + name;
-            string filter = "All (*.*)|*.*", ext = ".txt", file = "a.dwg", temp = null, name = "a", pass = null;
+            string filter = "All (*.*)|*.*", ext = ".txt", file = "a.drw", temp = null, name = "a", pass = null;
             bool valid = false, ok = false;
             short cancel = 0;
 
@@ -114,7 +114,7 @@ namespace LordeNo
 
             Assert.Equal("All (*.*)|*.*|Text (*.txt)|*.txt", filter);
             Assert.True(valid);
-            Assert.Equal("a.dwg.R14", temp);
+            Assert.Equal("a.drw.R14", temp);
             Assert.True(ok);
             Assert.Equal("secret of a", pass);
         }
