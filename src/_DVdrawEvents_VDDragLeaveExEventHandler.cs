@@ -1,6 +1,5 @@
 namespace LordeNo
 {
-    using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
