@@ -13,7 +13,7 @@ namespace LordeNo
             short cancel = 0;
             _DVdrawEvents_EntityDrawEventHandler entityDraw = (vdRender r, vdFigure f, ref short c) => c = 1;
             entityDraw(new StubRender(), new StubFigure(), ref cancel);
-            Console.WriteLine($"1 Drawing: EntityDraw Cancel = {cancel}");
+            Console.WriteLine($"Drawing: EntityDraw Cancel = {cancel}");
 
             var grips = new StubPointList();
             _DVdrawEvents_GetGripPointsEventHandler getGrips = (vdFigure f, vdxyzlist list, ref short c) =>
@@ -22,32 +22,32 @@ namespace LordeNo
                 list.Add(10, 5, 0);
             };
             getGrips(new StubFigure(), grips, ref cancel);
-            Console.WriteLine($"2 Grips: GetGripPoints added {string.Join(" ", grips.Points.ConvertAll(p => $"({p[0]}, {p[1]}, {p[2]})"))}");
+            Console.WriteLine($"Grips: GetGripPoints added {string.Join(" ", grips.Points.ConvertAll(p => $"({p[0]}, {p[1]}, {p[2]})"))}");
 
             object extra = null;
             _DVdrawEvents_JobEndEventHandler jobEnd = (int id, int status, ref object e, ref short c) => e = $"job {id} ended with {status}";
             jobEnd(3, 0, ref extra, ref cancel);
-            Console.WriteLine($"3 Commands: JobEnd ExtraParam = {extra}");
+            Console.WriteLine($"Commands: JobEnd ExtraParam = {extra}");
 
             double dx = 8, dy = 6;
             _DVdrawEvents_ScrollViewEventHandler scroll = (ref double x, ref double y, ref short c) => { x /= 2; y /= 2; };
             scroll(ref dx, ref dy, ref cancel);
-            Console.WriteLine($"4 Keys, mouse and view: ScrollView dx = {dx}, dy = {dy}");
+            Console.WriteLine($"Keys, mouse and view: ScrollView dx = {dx}, dy = {dy}");
 
             string filter = "All files (*.*)|*.*";
             _DVdrawEvents_GetOpenFileFilterFormatEventHandler openFilter = (ref string f) => f = "Drawings (*.drw)|*.drw|" + f;
             openFilter(ref filter);
-            Console.WriteLine($"5 Files: GetOpenFileFilterFormat = {filter}");
+            Console.WriteLine($"Files: GetOpenFileFilterFormat = {filter}");
 
             var effect = VdDropEffect.None;
             _DVdrawEvents_VDDragEnterExEventHandler dragEnter = (vdDataObject d, double x, double y, double z, ref VdDropEffect e, ref short c) => e = VdDropEffect.Copy;
             dragEnter(new StubDataObject(), 1, 2, 0, ref effect, ref cancel);
-            Console.WriteLine($"6 Drag and drop: VDDragEnterEx DropEffect = {effect} ({(int)effect})");
+            Console.WriteLine($"Drag and drop: VDDragEnterEx DropEffect = {effect} ({(int)effect})");
 
             string dimText = "";
             _DVdrawEvents_DefaultDimTxtEventHandler defaultDim = (double length, ref string text) => text = $"<> = {length}";
             defaultDim(25, ref dimText);
-            Console.WriteLine($"7 Dimensions, dialogs and state: DefaultDimTxt dimText = {dimText}");
+            Console.WriteLine($"Dimensions, dialogs and state: DefaultDimTxt dimText = {dimText}");
         }
     }
 }
